@@ -1,0 +1,3 @@
+// Unity engine stand-in: the sources use only its namespace.
+namespace UnityEngine {
+}
