@@ -1,4 +1,4 @@
-// Ad network stand-in: keeps what a caller asked it to show.
+// Ad network stand-in: keeps what it is asked to show.
 public class AdNetwork : IBannerAds, IInterestialAds {
 
 	public BannerPos? Banner;
