@@ -8,7 +8,7 @@ public class AdTests {
 		AdNetwork ads = new AdNetwork();
 		ads.ShowBannerAd(BannerPos.TOP);
 		ads.ShowBannerAd(BannerPos.BOTTOM);
-		Assert.AreEqual(1, (int)ads.Banner);
+		Assert.AreEqual(BannerPos.BOTTOM, ads.Banner);
 		ads.DestroyBannerAd();
 		Assert.IsNull(ads.Banner);
 	}
